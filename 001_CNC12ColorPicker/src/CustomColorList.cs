@@ -247,10 +247,10 @@ namespace CNC12ColorPicker
 
         public CustomColorList()
         {
-            // Colors and defaultColors hold the same list instance, not a copy. Any change made to
-            // an entry through Colors is also what GetDefaultAt and GetXMLElementNameAt return
-            // afterwards.
-            Colors = defaultColors = CreateDefaults();
+            // Colors and defaultColors are built separately, so a change made to an entry through
+            // Colors does not alter what GetDefaultAt and GetXMLElementNameAt return.
+            Colors = CreateDefaults();
+            defaultColors = CreateDefaults();
         }
 
         /// <summary>
@@ -260,7 +260,8 @@ namespace CNC12ColorPicker
         public CustomColorList(string displayName)
         {
             DisplayName = displayName;
-            Colors = defaultColors = CreateDefaults();
+            Colors = CreateDefaults();
+            defaultColors = CreateDefaults();
         }
 
         /// <summary>
@@ -494,8 +495,8 @@ namespace CNC12ColorPicker
 
         /// <summary>
         /// This takes a raw int, so no enum value is needed. Any value outside 0 to 172 throws
-        /// ArgumentOutOfRangeException. The name always comes from the default list, which is the
-        /// same instance as Colors.
+        /// ArgumentOutOfRangeException. The name always comes from the default list, not from
+        /// Colors.
         /// </summary>
         public string GetXMLElementNameAt(int index) => defaultColors[index].XmlElementName;
 
